@@ -40,7 +40,7 @@ namespace CalleTec.Plugins
         {
             // PluginName is a file name inside the Plugins folder under the application base
             // directory.
-            System.Reflection.Assembly asb = System.Reflection.Assembly.LoadFrom(AppDomain.CurrentDomain.BaseDirectory + "Plugins\\" + PluginName);
+            System.Reflection.Assembly asb = System.Reflection.Assembly.LoadFrom(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Plugins", PluginName));
             IPlugin ipg = null; //ipg为type1接口类型 
             foreach (Type t1 in asb.GetTypes())
             {
