@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using CalleTec.Plugins;
 using Xunit;
 
 namespace CalleTec.Plugins.Tests
