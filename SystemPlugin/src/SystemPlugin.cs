@@ -11,7 +11,6 @@ namespace CalleTec.Plugins
     	// 插件在系统中的显示名称
     	public string Name
 		{
-			// A new string each call.
 			get { return "系统接口"; }
 		}
 		// 插件的入口函数，接收传入的字符串参数，返回处理后的字符串
